@@ -21,11 +21,8 @@ namespace UnityEngine
     {
         public string name;
 
-        public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
-        {
+        public static void Instantiate(Object original, Vector3 position, Quaternion rotation) =>
             Console.WriteLine($"{original.name} placed at {position}");
-            return (Object)original.MemberwiseClone();
-        }
     }
 
     public class GameObject : Object
