@@ -67,6 +67,7 @@ public class System_World_Home : MonoBehaviour
         }
         else
         {
+            Cube3.SetActive(false);
             Gate.SetActive(true);
             LastGate.SetActive(false);
             NullFountain.SetActive(true);
